@@ -1237,7 +1237,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [135, 2] = "14th";
 		questionArray [135, 3] = "15th";
 		questionArray [135, 4] = "16th";
-		questionArray [135, 5] = "15th";
+		questionArray [135, 5] = "16th";
 		questionArray [135, 6] = "  The Portuguese colony continued to exist for about 450 years, until it was taken over by India in 1961.";
 		questionArray [135, 7] = "India";
 		
@@ -2560,7 +2560,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray [282, 2] = "Tucson, Arizona";
 		questionArray [282, 3] = "Richmond, Virginia";
 		questionArray [282, 4] = "Redmond, Washington";
-		questionArray [282, 5] = "Santa Clara, California";
+		questionArray [282, 5] = "Redmond, Washington";
 		questionArray [282, 6] = "Correct Answer!";
 		questionArray [282, 7] = "Computer";
 		

@@ -17,6 +17,8 @@ public class QuestionAndAnswersTests {
 		Assert.Equal ("Sanand", component.questionArray [0, 5]);
 		Assert.Equal ("India", component.questionArray [0, 7]);
 		Assert.Equal ("Dr. Thomas E. Starzl", component.questionArray [337, 5]);
+		Assert.Equal ("16th", component.questionArray [135, 5]);
+		Assert.Equal ("Redmond, Washington", component.questionArray [282, 5]);
 	}
 
 	[Fact]
